@@ -4,7 +4,7 @@ namespace interop.ValvaVik {
     /// <summary>
     /// Z_VIS_UNKNOWN is -1, below the valid range 0 to 2.
     /// </summary>
-    public enum __MIDL___MIDL_itf_ValvaVik_0000_0000_0095 {
+    public enum eZVisibleState {
         
         Z_VIS_UNKNOWN = -1,
         
@@ -306,7 +306,7 @@ namespace interop.ValvaVik {
     /// </summary>
     [global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack=0x8)]
     [global::System.Runtime.InteropServices.ComConversionLossAttribute()]
-    public struct __MIDL___MIDL_itf_ValvaVik_0001_0230_0005 {
+    public struct sZMeshResult {
         
         public uint m_nNodePoints;
         
@@ -609,7 +609,7 @@ namespace interop.ValvaVik {
     /// <summary>
     /// Zero means invalid, so a default-initialized value reads as invalid.
     /// </summary>
-    public enum __MIDL___MIDL_itf_ValvaVik_0001_0230_0028 {
+    public enum eZValidationResult {
         
         Z_ValRes_Invalid = 0,
         

@@ -251,7 +251,7 @@ namespace interop.ValvaVik
     }
     public void Dispose()
     {
-      Finalize();
+      Cleanup();
       System.GC.SuppressFinalize(this);
     }
   }

@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices.ComTypes;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

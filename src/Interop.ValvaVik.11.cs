@@ -92,6 +92,17 @@ namespace interop.ValvaVik
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetDocServerClassID();
+
+        /// <summary>
+        /// The events of _IZDrawingDocEvents_Event, which the runtime routes to the provider
+        /// named on that interface, as it routes the other members to the COM object.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZDrawingDocEvents_OnActiveSheetChangedEventHandler OnActiveSheetChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZDrawingDocEvents_OnAddSheetEventHandler OnAddSheet;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZDrawingDocEvents_OnDeleteSheetEventHandler OnDeleteSheet;
     }
 
     /// <summary>

@@ -169,7 +169,7 @@ namespace interop.ValvaVik
 		Z_CONTROLBAR_DOCKINGBAR = 0x3
 	}
 
-	public enum __MIDL___MIDL_itf_ValvaVik_0000_0000_0022 : int
+	public enum ezControlType : int
 	{
 		Z_CONTROL_UNDEF = 0x0,
 		Z_CONTROL_POPUP = 0x1,

@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices.ComTypes;
 namespace interop.ValvaVik
 {
     internal sealed partial class _IZDrawEvents_EventProvider : _IZDrawEvents_Event, System.IDisposable
@@ -231,7 +232,7 @@ namespace interop.ValvaVik
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -313,7 +314,7 @@ namespace interop.ValvaVik
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -477,7 +478,7 @@ namespace interop.ValvaVik
         
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -632,7 +633,7 @@ namespace interop.ValvaVik
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -788,7 +789,7 @@ namespace interop.ValvaVik
         
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1130,7 +1131,7 @@ namespace interop.ValvaVik
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1202,7 +1203,7 @@ namespace interop.ValvaVik
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

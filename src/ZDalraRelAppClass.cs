@@ -360,5 +360,42 @@ namespace interop.ValvaVik {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ExportModelFromIStorage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IStorage piStorage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("interop.ValvaVik.eZModelType")] eZModelType eModelType, [System.Runtime.InteropServices.InAttribute()] bool vbTranToGlobal);
+
+        /// <summary>
+        /// The events of _IZApplicationEvents_Event, which the runtime routes to the provider
+        /// named on that interface, as it routes the other members to the COM object.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_ActiveDocChangedEventHandler ActiveDocChanged;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_AppDestroyNotifyEventHandler AppDestroyNotify;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentLoadedEventHandler DocumentLoaded;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentCreatedEventHandler DocumentCreated;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentOpenedEventHandler DocumentOpened;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentClosedEventHandler DocumentClosed;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentPreCloseEventHandler DocumentPreClose;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentWithFrameOpenedEventHandler DocumentWithFrameOpened;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_NewWindowCreatedEventHandler NewWindowCreated;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_PreSplitViewEventHandler PreSplitView;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_ActiveViewChangedEventHandler ActiveViewChanged;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_PreViewDestroyedEventHandler PreViewDestroyed;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_DocumentPreOpenedEventHandler DocumentPreOpened;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_FrameClientCreatedEventHandler FrameClientCreated;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_CommandHelpEventHandler CommandHelp;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZApplicationEvents_PreCloseMainframeEventHandler PreCloseMainframe;
     }
 }

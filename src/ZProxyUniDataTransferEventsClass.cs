@@ -22,5 +22,11 @@ namespace interop.ValvaVik
         /// </summary>
         [DispId(1)]
         public virtual extern void Call_OnDrop([In][MarshalAs(UnmanagedType.Interface)] IDataObject piDataObject, [In][MarshalAs(UnmanagedType.Interface)] IZDoc piDoc, [In][MarshalAs(UnmanagedType.Interface)] IZRayTestResult piHitResult, [In][ComAliasName("interop.ValvaVik.LONG_PTR")] long keyState);
+
+        /// <summary>
+        /// The events of _IZUniDataTransferEvents_Event, which the runtime routes to the provider
+        /// named on that interface, as it routes the other members to the COM object.
+        /// </summary>
+        public virtual extern event _IZUniDataTransferEvents_OnDropEventHandler OnDrop;
     }
 }

@@ -61,7 +61,7 @@ namespace interop.ValvaVik
 		/// </summary>
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void PreSplitView([In][MarshalAs(UnmanagedType.Interface)] ZWindow piWindow, [In] int lType, out bool pvbOverride);
+		void PreSplitView([In][MarshalAs(UnmanagedType.Interface)] ZWindow piWindow, [In] int lType, [In, Out] ref bool pvbOverride);
 
 		[DispId(11)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -85,7 +85,7 @@ namespace interop.ValvaVik
 		/// </summary>
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void CommandHelp([In] uint ulResourceID, out bool pvbHandled);
+		void CommandHelp([In] uint ulResourceID, [In, Out] ref bool pvbHandled);
 
 		/// <summary>
 		/// Raised before the main frame closes, ahead of AppDestroyNotify.

@@ -1022,7 +1022,7 @@ namespace interop.ValvaVik
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize((object)this);
 		}
 	}

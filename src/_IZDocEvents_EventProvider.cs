@@ -701,8 +701,8 @@ namespace interop.ValvaVik
         
         public void Dispose()
         {
-            Finalize();
-            // Finalize has just run explicitly, so the runtime is told not to run it again for
+            Cleanup();
+            // The cleanup has just run, so the runtime is told not to run the finalizer for
             // this object.
             GC.SuppressFinalize(this);
         }

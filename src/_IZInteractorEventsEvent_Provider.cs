@@ -342,7 +342,7 @@ namespace interop.ValvaVik
 
         public void Dispose()
         {      
-            Finalize ();
+            Cleanup ();
             GC.SuppressFinalize (this);
         }
     }

@@ -529,7 +529,7 @@ namespace interop.ValvaVik
     /// </summary>
     public void Dispose()
     {
-      Finalize();
+      Cleanup();
       System.GC.SuppressFinalize(this);
     }
   }

@@ -273,7 +273,7 @@ namespace interop.ValvaVik
 
         public void Dispose()
         {      
-            Finalize ();
+            Cleanup ();
             GC.SuppressFinalize (this);
         }
     }

@@ -10,7 +10,7 @@ namespace interop.ValvaVik {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("676AABE4-2C4C-467C-BE5E-5D22825E1563")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ZRuleSrfFeatureClass : IZRuleSrfFeature, ZRuleSrfFeature {
+    public class ZRuleSrfFeatureClass : IZRuleSrfFeature, ZRuleSrfFeature, IZFeature {
         /// <summary>
         /// Native runtime callable wrapper method implemented by the coclass. For internal use only.
         /// </summary>

@@ -64,7 +64,7 @@ namespace interop.ValvaVik
         {
             // The cleanup runs here, and SuppressFinalize keeps the finalizer from repeating it
             // after an explicit Dispose.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -122,7 +122,7 @@ namespace interop.ValvaVik
         {
             // Cleanup first, then SuppressFinalize, so the finalizer does not run it a second
             // time.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -180,7 +180,7 @@ namespace interop.ValvaVik
         public void Dispose()
         {
             // SuppressFinalize follows cleanup so finalization does not repeat it.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -202,6 +202,19 @@ namespace interop.ValvaVik
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)]
         public virtual extern void Stop();
+
+        /// <summary>
+        /// The events of _IZInteractorEvents_Event, which the runtime routes to the provider
+        /// named on that interface, as it routes the other members to the COM object.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZInteractorEvents_ActivateEventHandler Activate;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZInteractorEvents_ResumeEventHandler Resume;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZInteractorEvents_SuspendEventHandler Suspend;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZInteractorEvents_TerminateEventHandler Terminate;
     }
 
     /// <summary>
@@ -395,5 +408,16 @@ namespace interop.ValvaVik
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)]
         public virtual extern void AddSelectionFilterChoice([System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("interop.ValvaVik.eZSelectionType")]eZSelectionType eSelType);
+
+        /// <summary>
+        /// The events of _IZSelectEvents_Event, which the runtime routes to the provider
+        /// named on that interface, as it routes the other members to the COM object.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZSelectEvents_SelectedEventHandler Selected;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZSelectEvents_DeSelectedEventHandler DeSelected;
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IZSelectEvents_DeSelectedAllEventHandler DeSelectedAll;
     }
 }

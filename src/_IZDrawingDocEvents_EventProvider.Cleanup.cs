@@ -1,0 +1,74 @@
+namespace interop.ValvaVik
+{
+    internal sealed partial class _IZDrawingDocEvents_EventProvider
+    {
+        /// <summary>
+        /// Joins _IZDrawingDocEvents_Event to the add and remove methods: a caller's += and -= on
+        /// that interface land here and are handed on unchanged.
+        /// </summary>
+        event _IZDrawingDocEvents_OnActiveSheetChangedEventHandler _IZDrawingDocEvents_Event.OnActiveSheetChanged
+        {
+            add { this.add_OnActiveSheetChanged(value); }
+            remove { this.remove_OnActiveSheetChanged(value); }
+        }
+
+        event _IZDrawingDocEvents_OnAddSheetEventHandler _IZDrawingDocEvents_Event.OnAddSheet
+        {
+            add { this.add_OnAddSheet(value); }
+            remove { this.remove_OnAddSheet(value); }
+        }
+
+        event _IZDrawingDocEvents_OnDeleteSheetEventHandler _IZDrawingDocEvents_Event.OnDeleteSheet
+        {
+            add { this.add_OnDeleteSheet(value); }
+            remove { this.remove_OnDeleteSheet(value); }
+        }
+
+        /// <summary>
+        /// Runs Cleanup when the provider is collected without Dispose, so the host does not go on
+        /// calling sinks that no one listens to.
+        /// </summary>
+        ~_IZDrawingDocEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point, under the same lock
+        /// as the adds and removes. Both fields go back to null together, so the next add connects
+        /// afresh and a second call finds nothing to do. It also runs on the finalizer thread, where
+        /// an exception would end the process, so none leaves it.
+        /// </summary>
+        private void Cleanup()
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    try
+                    {
+                        foreach (_IZDrawingDocEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Stands in for the COM runtime's part in events, which this machine lacks: what it does when a
+// caller uses += on the wrapper of one of the CAD application's objects.
+using System;
+using System.Runtime.InteropServices;
+
+namespace HostStandIn
+{
+    /// <summary>
+    /// Creates the provider that an _IZxxxEvents_Event interface names, as the runtime does for a
+    /// COM object's wrapper, and hands it back typed as that interface.
+    /// </summary>
+    public static class EventProviders
+    {
+        /// <summary>
+        /// Reads [ComEventInterface] on TEvent and creates the provider it names, with the
+        /// container as the constructor argument.
+        /// </summary>
+        public static TEvent Create<TEvent>(object container)
+        {
+            ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(TEvent), typeof(ComEventInterfaceAttribute));
+            return (TEvent)Activator.CreateInstance(attribute.EventProvider, container);
+        }
+    }
+}
