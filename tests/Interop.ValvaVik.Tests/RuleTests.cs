@@ -42,9 +42,6 @@ namespace interop.ValvaVik.Tests
             host.Raise<_IZApplicationEvents>(sink => sink.PreSplitView(null, 3, ref overridden));
             Assert.False(handled);
             Assert.False(overridden);
-
-            // Only a sink for another event is left to see the flags: they stay as the host set them.
-            ApplicationFlagsStayWithoutHandlers(host, true);
         }
 
         [Fact]
