@@ -1,5 +1,5 @@
-// Stands in for the COM runtime's part in events, which this machine lacks: what it does when a
-// caller uses += on the wrapper of one of the CAD application's objects.
+// Stands in for the CAD application, which is not on this machine, on the side the COM runtime
+// plays for it: what the runtime does when a caller uses += on the wrapper of one of its objects.
 using System;
 using System.Runtime.InteropServices;
 
