@@ -3,9 +3,10 @@ using System.Runtime.InteropServices;
 namespace interop.ValvaVik
 {
     /// <summary>
-    /// The events of the application. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of the application. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZApplicationEvents), typeof(_IZApplicationEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZApplicationEvents_Event
@@ -29,9 +30,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of a command. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of a command. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZCommandEvents), typeof(_IZCommandEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZCommandEvents_Event
@@ -50,9 +52,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of a document. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of a document. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZDocEvents), typeof(_IZDocEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZDocEvents_Event
@@ -72,9 +75,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of drawing in a view. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of drawing in a view. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZDrawEvents), typeof(_IZDrawEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZDrawEvents_Event
@@ -84,9 +88,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of a drawing document. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of a drawing document. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZDrawingDocEvents), typeof(_IZDrawingDocEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZDrawingDocEvents_Event
@@ -97,9 +102,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of a drag handle. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of a drag handle. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZHandleEvents), typeof(_IZHandleEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZHandleEvents_Event
@@ -110,9 +116,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of an interactor. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of an interactor. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZInteractorEvents), typeof(_IZInteractorEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZInteractorEvents_Event
@@ -124,9 +131,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of mechanism mode. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of mechanism mode. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZMechanismModeEvents), typeof(_IZMechanismModeEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZMechanismModeEvents_Event
@@ -135,9 +143,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of the mouse. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of the mouse. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZMouseEvents), typeof(_IZMouseEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZMouseEvents_Event
@@ -160,9 +169,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of selection. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of selection. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZSelectEvents), typeof(_IZSelectEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZSelectEvents_Event
@@ -200,9 +210,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of data transfer (drop). A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of data transfer (drop). A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZUniDataTransferEvents), typeof(_IZUniDataTransferEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZUniDataTransferEvents_Event
@@ -211,9 +222,10 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The events of a window. A caller subscribes with += on a wrapper typed as this interface
-    /// (or as a coclass interface deriving from it); the runtime then creates the provider named
-    /// here, with the COM object as its argument, and each event advises a sink helper on it.
+    /// The events of a window. A caller subscribes with += on a wrapper typed as this
+    /// interface, or as a coclass interface deriving from it; the runtime then creates the
+    /// provider named here, with the COM object as its argument, and each event advises a sink
+    /// helper on it.
     /// </summary>
     [ComEventInterface(typeof(_IZWindowEvents), typeof(_IZWindowEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZWindowEvents_Event

@@ -1,12 +1,10 @@
-using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace interop.ValvaVik
 {
 	/// <summary>
-	/// IZAssemblyFeatureGroup Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZAssemblyFeatureGroup Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -16,8 +14,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZBaseAppOptions Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZBaseAppOptions Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -27,8 +25,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZBaseAppSetups Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZBaseAppSetups Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -38,8 +36,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZCompoundFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZCompoundFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -49,8 +47,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZCurve3D Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZCurve3D Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -60,8 +58,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZDalraRelSceneDoc Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZDalraRelSceneDoc Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -71,8 +69,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZDraftFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZDraftFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -82,8 +80,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZEdge Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZEdge Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -93,8 +91,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZEdgeCurve Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZEdgeCurve Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -104,8 +102,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZEdgeSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZEdgeSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -115,8 +113,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZEDOSiteElement Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZEDOSiteElement Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -126,8 +124,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZEntity Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZEntity Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -137,8 +135,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZExtendSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZExtendSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -148,8 +146,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZFaceBlendFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZFaceBlendFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -159,8 +157,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZFilletSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZFilletSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -170,8 +168,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZLoftSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZLoftSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -181,8 +179,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZMathUtility Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZMathUtility Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -192,8 +190,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZMathVector Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZMathVector Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -203,8 +201,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZMenu Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZMenu Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -214,8 +212,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZMeshSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZMeshSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -225,8 +223,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZModelQueryUtility Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZModelQueryUtility Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -236,8 +234,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZObjectCreator Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZObjectCreator Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -247,8 +245,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZPane Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZPane Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -258,8 +256,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZParameterMgr Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZParameterMgr Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -269,8 +267,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZPatchSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZPatchSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -280,8 +278,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZRayTestResult Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZRayTestResult Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -291,8 +289,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZRenderNode Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZRenderNode Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -302,8 +300,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZRuleSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZRuleSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -313,8 +311,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSheetMetalForm Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSheetMetalForm Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -324,8 +322,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSheetMetalPunch Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSheetMetalPunch Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -335,8 +333,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSheetMetalStock Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSheetMetalStock Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -346,8 +344,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZShellFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZShellFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -357,8 +355,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSpinSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSpinSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -368,8 +366,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSplitFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSplitFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -379,8 +377,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSurface Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSurface Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -390,8 +388,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZSweepSrfFeature Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZSweepSrfFeature Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -401,8 +399,8 @@ namespace interop.ValvaVik
 	}
 
 	/// <summary>
-	/// IZTDLayer Interface. Named by the classes and members that pass it, but no member of it is called
-	/// here, so it is declared without members; its Guid is new (see README).
+	/// IZTDLayer Interface. Named by the classes and members that pass it, but no member of it
+	/// is called here, so it is declared without members; its Guid is new (see README).
 	/// </summary>
 	[ComImport()]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
