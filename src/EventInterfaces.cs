@@ -43,8 +43,8 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The source interface of a scene document has no methods, so there is nothing to subscribe to;
-    /// the attribute still names the provider so the runtime can find it.
+    /// The source interface of a scene document has no methods, so there is nothing to
+    /// subscribe to; the attribute still names the provider so the runtime can find it.
     /// </summary>
     [ComEventInterface(typeof(_IZDalraRelSceneDocEvents), typeof(_IZDalraRelSceneDocEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZDalraRelSceneDocEvents_Event
@@ -160,8 +160,8 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The source interface of a part projection geometry collection has no methods, so there is nothing to subscribe to;
-    /// the attribute still names the provider so the runtime can find it.
+    /// The source interface of a part projection geometry collection has no methods, so there is nothing to
+    /// subscribe to; the attribute still names the provider so the runtime can find it.
     /// </summary>
     [ComEventInterface(typeof(_IZPartProjGeomCollectionEvents), typeof(_IZPartProjGeomCollectionEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZPartProjGeomCollectionEvents_Event
@@ -183,8 +183,8 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The source interface of a linked scene has no methods, so there is nothing to subscribe to;
-    /// the attribute still names the provider so the runtime can find it.
+    /// The source interface of a linked scene has no methods, so there is nothing to
+    /// subscribe to; the attribute still names the provider so the runtime can find it.
     /// </summary>
     [ComEventInterface(typeof(_IZTDLinkedSceneEvents), typeof(_IZTDLinkedSceneEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZTDLinkedSceneEvents_Event
@@ -192,8 +192,8 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The source interface of a drawing sheet has no methods, so there is nothing to subscribe to;
-    /// the attribute still names the provider so the runtime can find it.
+    /// The source interface of a drawing sheet has no methods, so there is nothing to
+    /// subscribe to; the attribute still names the provider so the runtime can find it.
     /// </summary>
     [ComEventInterface(typeof(_IZTDSheetEvents), typeof(_IZTDSheetEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZTDSheetEvents_Event
@@ -201,8 +201,8 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The source interface of a drawing view has no methods, so there is nothing to subscribe to;
-    /// the attribute still names the provider so the runtime can find it.
+    /// The source interface of a drawing view has no methods, so there is nothing to
+    /// subscribe to; the attribute still names the provider so the runtime can find it.
     /// </summary>
     [ComEventInterface(typeof(_IZTDViewEvents), typeof(_IZTDViewEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZTDViewEvents_Event
