@@ -160,8 +160,8 @@ namespace interop.ValvaVik
     }
 
     /// <summary>
-    /// The source interface of a part projection geometry collection has no methods, so there is nothing to
-    /// subscribe to; the attribute still names the provider so the runtime can find it.
+    /// The source interface of a part projection geometry collection has no methods, so
+    /// there is nothing to subscribe to; the attribute still names the provider so the runtime can find it.
     /// </summary>
     [ComEventInterface(typeof(_IZPartProjGeomCollectionEvents), typeof(_IZPartProjGeomCollectionEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IZPartProjGeomCollectionEvents_Event
