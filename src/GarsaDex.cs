@@ -214,13 +214,13 @@ namespace interop.ValvaVik
 		void SetShellData([In] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In] double dThickness, [In] double dOffSet, [In] bool vbStopPartBegin, [In] bool vbStopPartEnd);
 		
 		/// <summary>
-		/// Only the thickness is a pure out value. The offset and both stop flags are declared [In]
+		/// Only the thickness is a pure out value. The offset and both stop flags are declared [In, Out]
 		/// ref, so the caller must pass initialized variables for them. The argument order must
 		/// match SetShellData.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[DispId(10)]
-		void GetShellData([In] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+		void GetShellData([In] [ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In, Out] ref double pdOffSet, [In, Out] ref bool pvbStopPartBegin, [In, Out] ref bool pvbStopPartEnd);
 		
 		/// <summary>
 		/// DispIds 11 and 12 are not declared on this interface. The existing numbers must not be
