@@ -159,11 +159,11 @@ namespace interop.ValvaVik
       public virtual extern void SetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, [In] double dThickness, [In] double dOffSet, [In] bool vbStopPartBegin, [In] bool vbStopPartEnd);
       /// <summary>
       /// Only the thickness is a pure out value; offset and both stop flags are passed by ref and
-      /// marked [In], so the caller must initialise them before the call, and no changed values are
+      /// marked [In, Out], so the caller must initialise them before the call, and changed values are
       /// marshalled back to the caller.
       /// </summary>
       [MethodImpl(MethodImplOptions.InternalCall)]
-      public virtual extern void GetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+      public virtual extern void GetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In, Out] ref double pdOffSet, [In, Out] ref bool pvbStopPartBegin, [In, Out] ref bool pvbStopPartEnd);
       [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Struct)]
       public virtual extern object GetSideFaceIds();
