@@ -284,10 +284,10 @@ namespace interop.ValvaVik
 
 		/// <summary>
 		/// Unlike its setter, only the thickness is an out parameter. The other three are passed as
-		/// [In] ref, so callers must supply initialised variables.
+		/// [In, Out] ref, so callers must supply initialised variables.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void GetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+		public virtual extern void GetShellData([In][ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In, Out] ref double pdOffSet, [In, Out] ref bool pvbStopPartBegin, [In, Out] ref bool pvbStopPartEnd);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]

@@ -213,13 +213,13 @@ namespace interop.ValvaVik {
     [In] Boolean vbStopPartEnd);
     /// <summary>
     /// Only the thickness is a true out parameter. The offset and both stop flags are passed in by
-    /// reference, so callers must assign them before the call. Under the In attribute the
-    /// marshaller need not copy changed values back.
+    /// reference, so callers must assign them before the call, and the marshaller copies the
+    /// changed values back.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    public extern virtual void GetShellData([In] eZFeatureCharacterType eTypeOpen, out Double pdThickness, [In] ref Double pdOffSet, 
-    [In] ref Boolean pvbStopPartBegin, 
-    [In] ref Boolean pvbStopPartEnd);
+    public extern virtual void GetShellData([In] eZFeatureCharacterType eTypeOpen, out Double pdThickness, [In, Out] ref Double pdOffSet, 
+    [In, Out] ref Boolean pvbStopPartBegin, 
+    [In, Out] ref Boolean pvbStopPartEnd);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public extern virtual Object GetSideFaceIds();
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

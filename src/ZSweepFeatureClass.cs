@@ -246,7 +246,7 @@ namespace interop.ValvaVik
     /// reference, so callers must initialise them before the call or C# will refuse to compile it.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void GetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In] ref double pdOffSet, [In] ref bool pvbStopPartBegin, [In] ref bool pvbStopPartEnd);
+    public virtual extern void GetShellData([In, ComAliasName("interop.ValvaVik.eZFeatureCharacterType")] eZFeatureCharacterType eTypeOpen, out double pdThickness, [In, Out] ref double pdOffSet, [In, Out] ref bool pvbStopPartBegin, [In, Out] ref bool pvbStopPartEnd);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
