@@ -44,7 +44,7 @@ namespace interop.ValvaVik
                         165, 
                         190});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -300,7 +300,7 @@ namespace interop.ValvaVik
                         131, 
                         254});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -386,7 +386,7 @@ namespace interop.ValvaVik
                         90, 
                         218});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -543,7 +543,7 @@ namespace interop.ValvaVik
                         216, 
                         145});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -699,7 +699,7 @@ namespace interop.ValvaVik
                         227, 
                         58});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -881,7 +881,7 @@ namespace interop.ValvaVik
                         140, 
                         147});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -1185,7 +1185,7 @@ namespace interop.ValvaVik
                         27, 
                         26});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -47,7 +47,7 @@ namespace interop.ValvaVik
             // A failing HRESULT surfaces as an exception. m_ConnectionPoint then stays unset and
             // the sink list below is never created.
             pCPC.FindConnectionPoint(ref g_IID_IZTDViewEvents, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // Created only after the lookup succeeds, so a thrown lookup leaves this null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -107,7 +107,7 @@ namespace interop.ValvaVik
             // Null Target here means the container was collected before Init ran.
             System.Runtime.InteropServices.ComTypes.IConnectionPointContainer pCPC = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target;
             pCPC.FindConnectionPoint(ref g_IID_IZTDLinkedSceneEvents, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // Left null if FindConnectionPoint throws above.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -165,7 +165,7 @@ namespace interop.ValvaVik
             // Works only while the weakly held container is alive.
             System.Runtime.InteropServices.ComTypes.IConnectionPointContainer pCPC = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target;
             pCPC.FindConnectionPoint(ref g_IID_IZDalraRelSceneDocEvents, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // Created last, so it stays null when the connection point lookup fails.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -58,7 +58,7 @@ namespace interop.ValvaVik
 				int pdwCookie = 0;
 				// Advise runs before the helper is stored, so if it throws nothing is added and
 				// the list holds only helpers with a cookie.
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// Unadvise accepts only this cookie, so it is kept with the helper.
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_ActiveDocChangedDelegate = value;
@@ -99,7 +99,7 @@ namespace interop.ValvaVik
 								// makes the next add call Init again.
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -131,7 +131,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_AppDestroyNotifyDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -161,7 +161,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -191,7 +191,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentLoadedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -220,7 +220,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -250,7 +250,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentCreatedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -279,7 +279,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -309,7 +309,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentOpenedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -338,7 +338,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -368,7 +368,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentClosedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -397,7 +397,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -427,7 +427,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentPreCloseDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -456,7 +456,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -487,7 +487,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentWithFrameOpenedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -516,7 +516,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -546,7 +546,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_NewWindowCreatedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -575,7 +575,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -605,7 +605,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_PreSplitViewDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -634,7 +634,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -664,7 +664,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_ActiveViewChangedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -693,7 +693,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -723,7 +723,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_PreViewDestroyedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -752,7 +752,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -782,7 +782,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_DocumentPreOpenedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -811,7 +811,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -841,7 +841,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_FrameClientCreatedDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -870,7 +870,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -900,7 +900,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_CommandHelpDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -929,7 +929,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -959,7 +959,7 @@ namespace interop.ValvaVik
 				}
 				_IZApplicationEvents_SinkHelper sinkHelper = new _IZApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
 				sinkHelper.m_PreCloseMainframeDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
@@ -988,7 +988,7 @@ namespace interop.ValvaVik
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject((object)m_ConnectionPoint);
+									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -1023,7 +1023,7 @@ namespace interop.ValvaVik
 		public void Dispose()
 		{
 			Cleanup();
-			GC.SuppressFinalize((object)this);
+			GC.SuppressFinalize(this);
 		}
 	}
 }

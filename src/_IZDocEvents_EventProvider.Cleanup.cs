@@ -110,7 +110,7 @@ namespace interop.ValvaVik
 					{
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
-					Marshal.ReleaseComObject((object)m_ConnectionPoint);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
 				}
 				catch (Exception)
 				{

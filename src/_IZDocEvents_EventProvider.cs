@@ -41,7 +41,7 @@ namespace interop.ValvaVik
             Guid gEventsGuid = new Guid(0x0E18FE8F, 0x174F, 0x4D46, 0xAB, 0x72, 0xC8, 0xA6, 0x5D, 0x78, 0x3F, 0xE4);
             
             ((ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref gEventsGuid, out cpTemp);
-            m_ConnectionPoint = (ComTypes.IConnectionPoint)cpTemp;
+            m_ConnectionPoint = cpTemp;
             // A fresh list each time, so nothing from a previous connection point survives a
             // teardown and re-init.
             m_aEventSinkHelpers = new ArrayList();
@@ -99,7 +99,7 @@ namespace interop.ValvaVik
                     // Delegate equality compares target and method, so a newly built delegate for
                     // the same method on the same object matches the one added. Sinks for other
                     // events hold null here and are skipped.
-                    if (eventSinkHelper.m_PreprocessDroppedObjDelegate != null && eventSinkHelper.m_PreprocessDroppedObjDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_PreprocessDroppedObjDelegate != null && eventSinkHelper.m_PreprocessDroppedObjDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         // The cookie stored at Advise time identifies this sink to the connection
@@ -159,7 +159,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_PostProcessDroppedObjDelegate != null && eventSinkHelper.m_PostProcessDroppedObjDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_PostProcessDroppedObjDelegate != null && eventSinkHelper.m_PostProcessDroppedObjDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -212,7 +212,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_SelectionChangedDelegate != null && eventSinkHelper.m_SelectionChangedDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_SelectionChangedDelegate != null && eventSinkHelper.m_SelectionChangedDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -264,7 +264,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_PreActiveConfigChangeDelegate != null && eventSinkHelper.m_PreActiveConfigChangeDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_PreActiveConfigChangeDelegate != null && eventSinkHelper.m_PreActiveConfigChangeDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -316,7 +316,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_PostActiveConfigChangeDelegate != null && eventSinkHelper.m_PostActiveConfigChangeDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_PostActiveConfigChangeDelegate != null && eventSinkHelper.m_PostActiveConfigChangeDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -367,7 +367,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_DocDestroyNotifyDelegate != null && eventSinkHelper.m_DocDestroyNotifyDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_DocDestroyNotifyDelegate != null && eventSinkHelper.m_DocDestroyNotifyDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -418,7 +418,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_DocSaveNotifyDelegate != null && eventSinkHelper.m_DocSaveNotifyDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_DocSaveNotifyDelegate != null && eventSinkHelper.m_DocSaveNotifyDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -469,7 +469,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_DocSaveAsNotifyDelegate != null && eventSinkHelper.m_DocSaveAsNotifyDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_DocSaveAsNotifyDelegate != null && eventSinkHelper.m_DocSaveAsNotifyDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -520,7 +520,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_DocModifyNotifyDelegate != null && eventSinkHelper.m_DocModifyNotifyDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_DocModifyNotifyDelegate != null && eventSinkHelper.m_DocModifyNotifyDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -572,7 +572,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_AllEDOObjectsLoadedDelegate != null && eventSinkHelper.m_AllEDOObjectsLoadedDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_AllEDOObjectsLoadedDelegate != null && eventSinkHelper.m_AllEDOObjectsLoadedDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -623,7 +623,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_DocPreSaveNotifyDelegate != null && eventSinkHelper.m_DocPreSaveNotifyDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_DocPreSaveNotifyDelegate != null && eventSinkHelper.m_DocPreSaveNotifyDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -674,7 +674,7 @@ namespace interop.ValvaVik
                 for (index = 0; index < count; ++index)
                 {
                     _IZDocEvents_SinkHelper eventSinkHelper = (_IZDocEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                    if (eventSinkHelper.m_PostHSFLoadedDelegate != null && eventSinkHelper.m_PostHSFLoadedDelegate.Equals((object)eventHandler))
+                    if (eventSinkHelper.m_PostHSFLoadedDelegate != null && eventSinkHelper.m_PostHSFLoadedDelegate.Equals(eventHandler))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);

@@ -97,7 +97,7 @@ namespace interop.ValvaVik
         
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmpConnectionPoint);
         
-            m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList ();
         }
         /// <summary>
@@ -118,11 +118,11 @@ namespace interop.ValvaVik
                 int cookie = 0;
                 // The sink is advised before it enters the list. If Advise throws, nothing is
                 // recorded that a later remove would try to Unadvise.
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_ActivateDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 
@@ -183,11 +183,11 @@ namespace interop.ValvaVik
                 }
                 _IZInteractorEvents_SinkHelper eventSinkHelper = new _IZInteractorEvents_SinkHelper ();
                 int cookie = 0;
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_ResumeDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 
@@ -236,11 +236,11 @@ namespace interop.ValvaVik
                 }
                 _IZInteractorEvents_SinkHelper eventSinkHelper = new _IZInteractorEvents_SinkHelper ();
                 int cookie = 0;
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_SuspendDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 
@@ -289,11 +289,11 @@ namespace interop.ValvaVik
                 }
                 _IZInteractorEvents_SinkHelper eventSinkHelper = new _IZInteractorEvents_SinkHelper ();
                 int cookie = 0;
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_TerminateDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 

@@ -85,7 +85,7 @@ namespace interop.ValvaVik
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmpConnectionPoint);
         
             // Interface ID of the outgoing selection event interface.
-            m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList ();
         }
         /// <summary>
@@ -106,11 +106,11 @@ namespace interop.ValvaVik
                 int cookie = 0;
                 // Advise precedes adding to the list, so a failed Advise leaves no entry for
                 // remove to Unadvise.
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_SelectedDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 
@@ -167,11 +167,11 @@ namespace interop.ValvaVik
                 }
                 _IZSelectEvents_SinkHelper eventSinkHelper = new _IZSelectEvents_SinkHelper ();
                 int cookie = 0;
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_DeSelectedDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 
@@ -220,11 +220,11 @@ namespace interop.ValvaVik
                 }
                 _IZSelectEvents_SinkHelper eventSinkHelper = new _IZSelectEvents_SinkHelper ();
                 int cookie = 0;
-                m_ConnectionPoint.Advise ((object) eventSinkHelper, out cookie);
+                m_ConnectionPoint.Advise (eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
             
                 eventSinkHelper.m_DeSelectedAllDelegate = handler;
-                m_aEventSinkHelpers.Add ((object) eventSinkHelper);
+                m_aEventSinkHelpers.Add (eventSinkHelper);
             } 
         }
 
