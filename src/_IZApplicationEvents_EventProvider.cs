@@ -77,38 +77,38 @@ namespace interop.ValvaVik
 				// This is null before any add, or after the last handler was removed.
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// The null check skips helpers that belong to other events, since each
 							// add sets only one delegate field. Delegate.Equals compares target
 							// and method, so a new delegate to the same method on the same object
 							// matches, while a null value never matches.
-							if (sinkHelper.m_ActiveDocChangedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_ActiveDocChangedDelegate, (Delegate)value))
+							if (sinkHelper.m_ActiveDocChangedDelegate != null && Delegate.Equals(sinkHelper.m_ActiveDocChangedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								// num is the count taken before RemoveAt, and the list is shared
+								// count was taken before RemoveAt, and the list is shared
 								// by every event, so this branch runs only when the helper just
 								// removed was the last subscription of any kind. The connection
 								// point is then released and both fields are reset to null, which
 								// makes the next add call Init again.
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
-								// The loop stops after one removal because the bound num is stale
+								// The loop stops after one removal because the bound count is stale
 								// once an entry is gone.
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -148,18 +148,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_AppDestroyNotifyDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_AppDestroyNotifyDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_AppDestroyNotifyDelegate != null && Delegate.Equals(sinkHelper.m_AppDestroyNotifyDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -167,8 +167,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -207,18 +207,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentLoadedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentLoadedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentLoadedDelegate != null && Delegate.Equals(sinkHelper.m_DocumentLoadedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -226,8 +226,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -266,18 +266,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentCreatedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentCreatedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentCreatedDelegate != null && Delegate.Equals(sinkHelper.m_DocumentCreatedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -285,8 +285,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -325,18 +325,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentOpenedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentOpenedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentOpenedDelegate != null && Delegate.Equals(sinkHelper.m_DocumentOpenedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -344,8 +344,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -384,18 +384,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentClosedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentClosedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentClosedDelegate != null && Delegate.Equals(sinkHelper.m_DocumentClosedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -403,8 +403,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -443,18 +443,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentPreCloseDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentPreCloseDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentPreCloseDelegate != null && Delegate.Equals(sinkHelper.m_DocumentPreCloseDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -462,8 +462,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -503,18 +503,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentWithFrameOpenedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentWithFrameOpenedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentWithFrameOpenedDelegate != null && Delegate.Equals(sinkHelper.m_DocumentWithFrameOpenedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -522,8 +522,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -562,18 +562,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_NewWindowCreatedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_NewWindowCreatedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_NewWindowCreatedDelegate != null && Delegate.Equals(sinkHelper.m_NewWindowCreatedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -581,8 +581,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -621,18 +621,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_PreSplitViewDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_PreSplitViewDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_PreSplitViewDelegate != null && Delegate.Equals(sinkHelper.m_PreSplitViewDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -640,8 +640,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -680,18 +680,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_ActiveViewChangedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_ActiveViewChangedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ActiveViewChangedDelegate != null && Delegate.Equals(sinkHelper.m_ActiveViewChangedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -699,8 +699,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -739,18 +739,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_PreViewDestroyedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_PreViewDestroyedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_PreViewDestroyedDelegate != null && Delegate.Equals(sinkHelper.m_PreViewDestroyedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -758,8 +758,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -798,18 +798,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_DocumentPreOpenedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_DocumentPreOpenedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DocumentPreOpenedDelegate != null && Delegate.Equals(sinkHelper.m_DocumentPreOpenedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -817,8 +817,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -857,18 +857,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_FrameClientCreatedDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_FrameClientCreatedDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_FrameClientCreatedDelegate != null && Delegate.Equals(sinkHelper.m_FrameClientCreatedDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -876,8 +876,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -916,18 +916,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_CommandHelpDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_CommandHelpDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_CommandHelpDelegate != null && Delegate.Equals(sinkHelper.m_CommandHelpDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -935,8 +935,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -975,18 +975,18 @@ namespace interop.ValvaVik
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int num = m_aEventSinkHelpers.Count;
-					int num2 = 0;
-					if (0 < num)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
 					{
 						while (true)
 						{
-							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[num2];
-							if (sinkHelper.m_PreCloseMainframeDelegate != null && Delegate.Equals((Delegate)sinkHelper.m_PreCloseMainframeDelegate, (Delegate)value))
+							_IZApplicationEvents_SinkHelper sinkHelper = (_IZApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_PreCloseMainframeDelegate != null && Delegate.Equals(sinkHelper.m_PreCloseMainframeDelegate, value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num2);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -994,8 +994,8 @@ namespace interop.ValvaVik
 								}
 								break;
 							}
-							num2++;
-							if (num2 >= num)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
