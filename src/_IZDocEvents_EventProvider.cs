@@ -62,11 +62,11 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
+                int cookie = 0;
                 // Advise hands the sink to the connection point and returns the cookie Unadvise
                 // needs later. If it throws, the sink is never stored.
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // The delegate is attached after Advise. An event raised in between reaches a sink
                 // whose delegate is still null and is dropped.
                 eventSinkHelper.m_PreprocessDroppedObjDelegate = eventHandler;
@@ -134,9 +134,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_PostProcessDroppedObjDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -187,9 +187,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_SelectionChangedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -239,9 +239,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_PreActiveConfigChangeDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -291,9 +291,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_PostActiveConfigChangeDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -343,9 +343,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_DocDestroyNotifyDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -394,9 +394,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_DocSaveNotifyDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -445,9 +445,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_DocSaveAsNotifyDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -496,9 +496,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_DocModifyNotifyDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -547,9 +547,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_AllEDOObjectsLoadedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -599,9 +599,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_DocPreSaveNotifyDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -650,9 +650,9 @@ namespace interop.ValvaVik
                     Init();
                 
                 _IZDocEvents_SinkHelper eventSinkHelper = new _IZDocEvents_SinkHelper();
-                int handle = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out handle);
-                eventSinkHelper.m_dwCookie = handle;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_PostHSFLoadedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
