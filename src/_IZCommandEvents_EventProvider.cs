@@ -76,11 +76,11 @@ namespace interop.ValvaVik
       System.Runtime.InteropServices.ComTypes.IConnectionPoint pt;
       // Identifies the command event interface whose connection point is requested.
       Guid ZCommandEventsIID = new Guid(new byte[] {
-        (byte)0xD9, (byte)0xA3, (byte)0x29, (byte)0x10,
-        (byte)0x92, (byte)0x30,
-        (byte)0x23, (byte)0x40, (byte)0x83, (byte)0x33,
-        (byte)0x6C, (byte)0x1D, (byte)0x04,
-        (byte)0x78, (byte)0x9F, (byte)0x2A });
+        0xD9, 0xA3, 0x29, 0x10,
+        0x92, 0x30,
+        0x23, 0x40, 0x83, 0x33,
+        0x6C, 0x1D, 0x04,
+        0x78, 0x9F, 0x2A });
       connectionPointContainer.FindConnectionPoint(ref ZCommandEventsIID, out pt);
 
       m_ConnectionPoint = pt;

@@ -87,11 +87,11 @@ namespace interop.ValvaVik
       System.Runtime.InteropServices.ComTypes.IConnectionPoint pt;
       // Identifies the handle event interface whose connection point is requested.
       Guid ZHandleEventsIID = new Guid(new byte[] {
-        (byte)0x16, (byte)0xD2, (byte)0xCC, (byte)0x32,
-        (byte)0x9E, (byte)0xA7,
-        (byte)0x32, (byte)0x4E, (byte)0xBB, (byte)0x57,
-        (byte)0x5E, (byte)0x91, (byte)0x4B,
-        (byte)0x57, (byte)0x68, (byte)0x6D });
+        0x16, 0xD2, 0xCC, 0x32,
+        0x9E, 0xA7,
+        0x32, 0x4E, 0xBB, 0x57,
+        0x5E, 0x91, 0x4B,
+        0x57, 0x68, 0x6D });
       connectionPointContainer.FindConnectionPoint(ref ZHandleEventsIID, out pt);
 
       m_ConnectionPoint = pt;

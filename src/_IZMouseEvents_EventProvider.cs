@@ -37,11 +37,11 @@ namespace interop.ValvaVik
       System.Runtime.InteropServices.ComTypes.IConnectionPoint pt;
       // Identifies the event interface whose connection point is requested from the container.
       Guid MouseEventsIID = new Guid(new byte[] {
-        (byte)0xDF, (byte)0x27, (byte)0x11, (byte)0x7E,
-        (byte)0x57, (byte)0xDE,
-        (byte)0x46, (byte)0x44, (byte)0xA4, (byte)0x47,
-        (byte)0x61, (byte)0x08, (byte)0x48, (byte)0x2F,
-        (byte)0x77, (byte)0xD4 });
+        0xDF, 0x27, 0x11, 0x7E,
+        0x57, 0xDE,
+        0x46, 0x44, 0xA4, 0x47,
+        0x61, 0x08, 0x48, 0x2F,
+        0x77, 0xD4 });
       connectionPointContainer.FindConnectionPoint(ref MouseEventsIID, out pt);
 
       // Fields are set only after FindConnectionPoint returns. If it throws, m_ConnectionPoint
